@@ -1,0 +1,252 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using TMPro;
+
+/// <summary>
+/// Runs the timed node puzzle. It counts down a per-level time limit while nodeWindow is hidden,
+/// and it switches off other minigame objects while nodeWindow shows.
+/// </summary>
+public class PatternMinigame : MonoBehaviour
+{
+    public MeteoriteMinigame manager;
+
+    public GameObject frogManager;
+
+    public GameObject meteoriteGenerator;
+
+    public GameObject smoke;
+
+    public GameObject nodeWindow;
+    public Button playerButton;
+    public TextMeshProUGUI playerButtonText;
+    public Button returnButton;
+    public TMP_InputField commandInput;
+    public TextMeshProUGUI commandPrompt;
+
+    public Button upButton;
+    public Button downButton;
+    public Button startButton;
+    public Button exitButton;
+
+    public Image panelImage;
+    public Image nodeImage;
+    public Slider progressSlider; //slider will be hidden
+
+    public Image frogishOver;
+
+    public Image shortestPath;
+    public List<Button> nodeButtons = new List<Button>();
+    public List<TextMeshProUGUI> nodeTextList = new List<TextMeshProUGUI>();
+    public List<Image> timerImages = new List<Image>();
+
+    public TextMeshProUGUI timerText;
+
+    public float duration = 10f;
+
+    private Dictionary<int, int> shortestPathDict;
+
+    private Dictionary<int, int> dict;
+
+    private Dictionary<int, float> dictDurations;
+
+    private float[] forceList = { 1.5f, 1.1f, 1.75f, 1.2f };
+    private bool forceApplied = false;
+
+    private void Awake()
+    {
+        // Maps a scene build index to an index into forceList; keys cover 0 to 149.
+        dict = new Dictionary<int, int>();
+
+        for (int i = 0; i < 5; i++)
+            dict[i] = 0;
+        for (int i = 5; i < 14; i++)
+            dict[i] = 1;
+        for (int i = 14; i < 20; i++)
+            dict[i] = 2;
+        for (int i = 20; i < 24; i++)
+            dict[i] = 3;
+        for (int i = 24; i < 30; i++)
+            dict[i] = 4;
+        for (int i = 30; i < 45; i++)
+            dict[i] = 5;
+        for (int i = 45; i < 50; i++)
+            dict[i] = 6;
+        for (int i = 50; i < 61; i++)
+            dict[i] = 7;
+        for (int i = 61; i < 73; i++)
+            dict[i] = 8;
+        for (int i = 73; i < 91; i++)
+            dict[i] = 9;
+        for (int i = 91; i < 150; i++)
+            dict[i] = 10;
+
+
+        // Time limit in seconds per build index. For example, index 7 falls in 5 to 13 and gets
+        // 7.5. An index of 150 or more makes the lookup throw KeyNotFoundException.
+        dictDurations = new Dictionary<int, float>();
+
+        for (int i = 0; i < 5; i++)
+            dictDurations[i] = 5.5f;
+        for (int i = 5; i < 14; i++)
+            dictDurations[i] = 7.5f;
+        for (int i = 14; i < 20; i++)
+            dictDurations[i] = 10.5f;
+        for (int i = 20; i < 24; i++)
+            dictDurations[i] = 11.5f;
+        for (int i = 24; i < 30; i++)
+            dictDurations[i] = 13.5f;
+        for (int i = 30; i < 45; i++)
+            dictDurations[i] = 15.5f;
+        for (int i = 45; i < 50; i++)
+            dictDurations[i] = 17.5f;
+        for (int i = 50; i < 61; i++)
+            dictDurations[i] = 19.5f;
+        for (int i = 61; i < 73; i++)
+            dictDurations[i] = 20.5f;
+        for (int i = 73; i < 91; i++)
+            dictDurations[i] = 25.5f;
+        for (int i = 91; i < 150; i++)
+            dictDurations[i] = 30.5f;
+
+        // Read in Awake, so it uses the scene that is active when this object wakes.
+        duration = dictDurations[SceneManager.GetActiveScene().buildIndex];
+    }
+
+        // Start is called before the first frame update
+        void Start()
+    {
+        shortestPathDict = DijkstraSolver.GetShortestPathParents();
+        playerButton.onClick.AddListener(RestartGame);
+        smoke.SetActive(false);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Rounds up, so 7.2 seconds left shows 8 and 0.3 shows 1.
+        timerText.text = ((Mathf.CeilToInt(duration))).ToString();
+
+        if (nodeWindow.activeSelf == true)
+        {
+            if (forceApplied == false)
+            {
+                Time.timeScale = forceList[dict[SceneManager.GetActiveScene().buildIndex]];
+                forceApplied = true;
+            }
+            else
+            {
+                Time.timeScale = 1.0f;
+                forceApplied = false;
+            }
+
+            if (frogManager != null)
+            {
+                frogManager.SetActive(false);
+            }
+
+            if (meteoriteGenerator != null)
+            {
+                meteoriteGenerator.SetActive(false);
+            }
+
+            // Objects tagged Monster are left alone in the scene at build index 1.
+            if (SceneManager.GetActiveScene().buildIndex != 1)
+            {
+                GameObject[] monsters = GameObject.FindGameObjectsWithTag("Monster");
+                foreach (GameObject monster in monsters)
+                {
+                    monster.SetActive(false);
+                }
+            }
+
+            foreach (Button b in nodeButtons)
+            {
+                b.interactable = false;
+            }
+        }
+        if (nodeWindow.activeSelf == false)
+        {
+            if (frogManager != null)
+            {
+                frogManager.SetActive(true);
+            }
+
+            if (meteoriteGenerator != null)
+            {
+                meteoriteGenerator.SetActive(true);
+            }
+
+            if (SceneManager.GetActiveScene().buildIndex != 1)
+            {
+                GameObject[] monsters = GameObject.FindGameObjectsWithTag("Monster");
+                foreach (GameObject monster in monsters)
+                {
+                    monster.SetActive(true);
+                }
+            }
+
+            // Only buttons whose image sprite has one of these four names are re-enabled. The rest
+            // keep the false set while the window was open. GetComponentInChildren checks the
+            // button's own object before its children.
+            foreach (Button b in nodeButtons)
+            {
+                if (b.GetComponentInChildren<Image>().sprite.name == "Node1Hidden" || b.GetComponentInChildren<Image>().sprite.name == "Node2Hidden" || b.GetComponentInChildren<Image>().sprite.name == "Node1Path" || b.GetComponentInChildren<Image>().sprite.name == "Node2Path")
+                {
+                    b.interactable = true;
+                }
+            }
+        }
+
+        // When time runs out, the timer is refilled from dictDurations whether or not a new path
+        // was made.
+        if (duration <= 0f)
+        {
+            // A new path is made only when manager is unset and an object tagged "Path Manager"
+            // exists.
+            if (manager == null)
+            {
+                GameObject path = GameObject.FindGameObjectWithTag("Path Manager");
+                if (path != null)
+                {
+                    PathFinding puzzle = path.GetComponent<PathFinding>();
+                    puzzle.GenerateNewPath();
+                    // Destroy takes effect after this frame, so nodeWindow still reads as present
+                    // for the rest of this Update.
+                    Destroy(nodeWindow);
+
+                    // nodeTextList must hold at least as many entries as nodeButtons, matched by
+                    // position.
+                    int i = 0;
+                    foreach (Button button in nodeButtons)
+                    {
+                        nodeTextList[i].gameObject.SetActive(false);
+                        button.GetComponentInChildren<Image>().sprite = null;
+                        i++;
+                    }
+                }
+            }
+
+            duration = dictDurations[SceneManager.GetActiveScene().buildIndex];
+        }
+
+        // The countdown uses scaled time and halts while the window shows.
+        if (nodeWindow.activeSelf == false)
+        {
+            duration -= Time.deltaTime;
+        }
+    }
+
+    /// <summary>
+    /// Reloading by name rebuilds every object in the scene, this timer included.
+    /// </summary>
+    public void RestartGame()
+    {
+        // Get the name of the currently active scene
+        string currentScene = SceneManager.GetActiveScene().name;
+
+        // Load the scene by name to restart it
+        SceneManager.LoadScene(currentScene);
+    }
+}

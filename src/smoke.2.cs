@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Grows by 0.04 per frame on x and y, keeps z at 0, and destroys itself after 1.25 scaled seconds.
+/// </summary>
+public class smoke : MonoBehaviour
+{
+    private float shrinkspeed = .04f;
+    private float timer = 1.25f;
+
+    void Update()
+    {
+        if (gameObject.active == true) {
+
+            transform.localScale = new Vector3(transform.localScale.x + shrinkspeed, transform.localScale.y + shrinkspeed, 0);
+
+            timer = timer - Time.deltaTime;
+
+            if (timer <= 0.0f) {
+                Destroy(gameObject);
+            }
+        }
+    }
+}
