@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Meteorite : MonoBehaviour
+public class Asteroid : MonoBehaviour
 {
     private float speed;
     private float rotationSpeed;

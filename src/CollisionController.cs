@@ -11,7 +11,7 @@ public class CollisionController : MonoBehaviour
     public GameObject slider;         // Slider
     public GameObject dialogo;        // Dialogos
     public ScreenTransition screenTransition;  // Referencia al script de transición
-    public PatternMinigame patternMinigame;   // Referencia al script del minijuego de patrones
+    public MeteoriteMinigame patternMinigame;   // Referencia al script del minijuego de patrones
 
     void OnCollisionEnter2D(Collision2D collision)
     {

@@ -17,7 +17,7 @@ public class DistanceCounter : MonoBehaviour
 
     public float decreaseRate = 0.5f; // Velocidad con la que baja la distancia.
 
-    public float currentDistance;
+    public double currentDistance;
 
     private bool hasEnded = false; // Para verificar si ya se ha alcanzado la distancia de victoria
 
@@ -53,7 +53,7 @@ public class DistanceCounter : MonoBehaviour
             currentDistance -= decreaseRate * Time.deltaTime;
 
             // Asegurarse de que la distancia no sea negativa.
-            currentDistance = Mathf.Max(currentDistance, 0);
+            currentDistance = System.Math.Max(currentDistance, 0);
 
             // Actualizar el UI con la distancia actualizada.
             UpdateDistanceText();

@@ -6,7 +6,7 @@ using System;
 /// Keyed-pattern minigame: correct full patterns add points, wrong keys and idle seconds subtract,
 /// reaching maxPoints wins and reaching zero loses.
 /// </summary>
-public class PatternMinigame : MonoBehaviour
+public class MeteoriteMinigame : MonoBehaviour
 {
     public string correctPattern = "WASD";
     private string playerInput = "";

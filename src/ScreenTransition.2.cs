@@ -3,10 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public class ScreenTransition : MonoBehaviour
+public partial class ScreenTransition : MonoBehaviour
 {
     public Animator transitionAnimator;
-    public float transitionTime = 1.0f;
 
     void Update()
     {

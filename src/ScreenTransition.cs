@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public class ScreenTransition : MonoBehaviour
+public partial class ScreenTransition : MonoBehaviour
 {
     public CanvasGroup transitionCanvasGroup; // Assign the Canvas Group in the Inspector
     /// <summary>

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Grows by 0.04 per frame on x and y, keeps z at 0, and destroys itself after 1.25 scaled seconds.
 /// </summary>
-public class smoke : MonoBehaviour
+public partial class smoke : MonoBehaviour
 {
     private float shrinkspeed = .04f;
     private float timer = 1.25f;

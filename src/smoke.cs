@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class smoke : MonoBehaviour
+public partial class smoke : MonoBehaviour
 {
     private Animator animator;
 

@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// marked too, because stripping can remove individual members of a type it keeps.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name records the declaring type and the operator, following the pattern
