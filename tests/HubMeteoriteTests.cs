@@ -9,13 +9,6 @@ public class HubMeteoriteTests : Play
 {
     private static GameObject[] Clones(string name) => Host.objects.Where(g => g.name == name + "(Clone)").ToArray();
 
-    private void EnterHub()
-    {
-        Do("Alpha0");
-        Until(() => Object.FindFirstObjectByType<MeteoriteSpawner>() != null, 1.1f);
-        Do("wait 0.02");
-    }
-
     private static GameObject Launch(float x, float y, string tag = "Meteorite")
     {
         Meteorite prefab = Object.FindFirstObjectByType<MeteoriteSpawner>().GetType()

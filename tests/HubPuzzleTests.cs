@@ -11,17 +11,10 @@ public class HubPuzzleTests : Play
     private PatternMinigame Puzzle => Object.FindFirstObjectByType<PatternMinigame>();
     private static string Timer => Named("TimerText").GetComponent<TMP_Text>().text;
 
-    private void EnterHub()
-    {
-        Do("Alpha0");
-        Until(() => Puzzle != null, 1.1f);
-    }
-
     [Fact]
     public void TimerShowsTheLevelLimitAndCountsDownWhileTheWindowIsHidden()
     {
         EnterHub();
-        Do("wait 0.02");
         Assert.Equal("6", Timer);
         Do("wait 1");
         Assert.Equal("5", Timer);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -34,6 +35,14 @@ public abstract class Play : IDisposable
     {
         for (int i = 0; i < seconds * 60 && !condition(); i++) Host.Frame();
         Assert.True(condition());
+    }
+
+    /// <summary>Goes to the Hub with the key 0 and runs its first frame.</summary>
+    protected void EnterHub()
+    {
+        Do("Alpha0");
+        Until(() => SceneManager.GetActiveScene().name == "Hub", 1.1f);
+        Do("wait 0.02");
     }
 
     protected static GameObject Named(string name) => Host.objects.First(g => g.name == name);
