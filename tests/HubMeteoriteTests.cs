@@ -11,8 +11,7 @@ public class HubMeteoriteTests : Play
 
     private static GameObject Launch(float x, float y, string tag = "Meteorite")
     {
-        Meteorite prefab = Object.FindFirstObjectByType<MeteoriteSpawner>().GetType()
-            .GetField("meteoritePrefab", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Object.FindFirstObjectByType<MeteoriteSpawner>()) as Meteorite;
+        Meteorite prefab = Field<Meteorite>(Object.FindFirstObjectByType<MeteoriteSpawner>(), "meteoritePrefab");
         Meteorite meteorite = Object.Instantiate(prefab, new Vector3(x, y, 0), Quaternion.identity);
         meteorite.gameObject.tag = tag;
         return meteorite.gameObject;
