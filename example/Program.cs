@@ -96,7 +96,6 @@ public class Runner
     private static string Describe(Component c) => c switch
     {
         TMP_Text t => $"text \"{t.text.Replace("\n", "\\n")}\"" + (t.color.Equals(Color.white) ? "" : $" color {t.color}"),
-        TMP_InputField f => $"input \"{f.text}\"",
         CanvasGroup g => $"alpha {g.alpha:0.00}",
         Slider s => $"value {s.value:0.00}",
         Image i => $"sprite {(i.sprite == null ? "none" : i.sprite.name)}",

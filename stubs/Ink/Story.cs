@@ -13,7 +13,6 @@ namespace Ink.Runtime
     public class Choice
     {
         public string text { get; internal set; }
-        public int index { get; internal set; }
     }
 
     public class Story
@@ -44,7 +43,7 @@ namespace Ink.Runtime
         public bool canContinue => engine.Evaluate("story.canContinue").AsBoolean();
 
         public List<Choice> currentChoices =>
-            JsonSerializer.Deserialize<List<string>>(engine.Invoke("choices").AsString()).Select((text, i) => new Choice { text = text, index = i }).ToList();
+            JsonSerializer.Deserialize<List<string>>(engine.Invoke("choices").AsString()).Select(text => new Choice { text = text }).ToList();
 
         public string Continue() => Call("Continue").AsString();
 

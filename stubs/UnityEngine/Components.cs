@@ -60,10 +60,9 @@ namespace UnityEngine
     public class Renderer : Component
     {
         internal Material instance;
-        public Material sharedMaterial = new Material();
 
-        // Each renderer gets its own copy of the shared material on first use, as in Unity.
-        public Material material => instance ??= new Material { name = sharedMaterial.name + " (Instance)", mainTextureOffset = sharedMaterial.mainTextureOffset };
+        // Each renderer has a material of its own, as Unity's material instance.
+        public Material material => instance ??= new Material();
     }
 
     public class TextAsset : Object

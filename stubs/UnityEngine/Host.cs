@@ -23,9 +23,9 @@ namespace UnityEngine
         }
 
         public const float FrameTime = 1f / 60f;
-        public static List<GameObject> objects { get; private set; } = new List<GameObject>();
+        public static readonly List<GameObject> objects = new List<GameObject>();
         public static bool quit { get; internal set; }
-        public static int frameCount { get; private set; }
+        internal static int frameCount { get; private set; }
         internal static bool building;
         internal static readonly List<Object> destroys = new List<Object>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
@@ -58,7 +58,7 @@ namespace UnityEngine
             }
             Collide();
             foreach (Behaviour b in Live<Behaviour>().Where(b => b.started && b.enabled).ToList())
-                if (Alive(b)) Send(b, "Update");
+                if (Alive(b) && b.enabled) Send(b, "Update");
 
             foreach (Coroutine co in coroutines.ToList())
                 if (co.Ready(false)) co.Step();

@@ -61,8 +61,6 @@ namespace UnityEngine
 
         public static T FindFirstObjectByType<T>() where T : Object =>
             Host.objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().FirstOrDefault();
-
-        public override string ToString() => name;
     }
 
     public class GameObject : Object

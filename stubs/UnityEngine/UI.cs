@@ -59,8 +59,5 @@ namespace TMPro
 
     public class TextMeshProUGUI : TMP_Text { }
 
-    public class TMP_InputField : Behaviour
-    {
-        public string text { get; set; } = "";
-    }
+    public class TMP_InputField : Behaviour { }
 }
