@@ -3,7 +3,6 @@
 // and making prefabs) for a scene builder. Unity is not on this machine; this is only enough of it to
 // run the game's scripts.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
