@@ -79,7 +79,7 @@ public class Runner
         }
     }
 
-    /// <summary>What the screen shows: the scene, the time scale, and each active object that shows something.</summary>
+    /// <summary>What the screen shows: the scene, the time scale, and each active object that shows something, with its scale and z rotation where they are not 1 and 0.</summary>
     public static string Screen()
     {
         var screen = new StringWriter();
@@ -88,7 +88,10 @@ public class Runner
         foreach (GameObject go in Host.objects.Where(g => g.activeInHierarchy))
         {
             string parts = string.Join(", ", go.GetComponents<Component>().Select(Describe).Where(s => s != null));
-            if (parts != "") screen.WriteLine($"{go.name}: {parts}");
+            if (parts == "") continue;
+            if (!go.transform.localScale.Equals(Vector3.one)) parts += $", scale {go.transform.localScale}";
+            if (go.transform.rotation.eulerAngles.z != 0) parts += $", rotation {go.transform.rotation.eulerAngles.z:0.#}";
+            screen.WriteLine($"{go.name}: {parts}");
         }
         return screen.ToString();
     }
@@ -102,7 +105,7 @@ public class Runner
         Button b => $"interactable {b.interactable}",
         Camera cam => $"rect {cam.rect}",
         Renderer r => $"offset {r.material.mainTextureOffset}",
-        Animator a when a.bools.Count + a.triggers.Count > 0 => "animator " + string.Join(" ", a.bools.Select(p => $"{p.Key}={p.Value}").Concat(a.triggers)),
+        Animator a => string.Join(" ", a.bools.Select(p => $"{p.Key}={p.Value}").Concat(a.triggers).Prepend("animator")),
         Collider2D col => $"at {(Vector2)col.transform.position}",
         _ => null,
     };
