@@ -60,8 +60,8 @@ public class MeteoriteMinigame : MonoBehaviour
             // the bar and log use the value without the extra 4.
             points = Mathf.Max(0, points - pointsLostPerSecondIdle - 4); // Restar puntos por inactividad
             UpdateProgressBar(-pointsLostPerSecondIdle); // Actualiza la barra de progreso
-            // Only the idle check resets startTime, so key presses do not postpone the next idle
-            // penalty.
+            // Key presses also reset startTime (HandleInput), so the penalty comes only after a
+            // second with no key.
             startTime = DateTime.Now; // Reiniciar el contador de inactividad
             Debug.Log($"Puntos perdidos por inactividad: {pointsLostPerSecondIdle}. Puntos totales: {points}");
         }
@@ -78,6 +78,7 @@ public class MeteoriteMinigame : MonoBehaviour
     {
         if (Input.anyKeyDown)
         {
+            startTime = DateTime.Now; // Una tecla reinicia el contador de inactividad
             // inputString holds every character typed this frame; two keys in one frame give a
             // two-letter string that is checked as a whole.
             string key = Input.inputString.ToUpper();

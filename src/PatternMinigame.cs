@@ -54,9 +54,13 @@ public class PatternMinigame : MonoBehaviour
     private float[] forceList = { 1.5f, 1.1f, 1.75f, 1.2f };
     private bool forceApplied = false;
 
+    // Monsters hidden while nodeWindow shows; tag searches skip inactive objects.
+    private List<GameObject> hiddenMonsters = new List<GameObject>();
+
     private void Awake()
     {
-        // Maps a scene build index to an index into forceList; keys cover 0 to 149.
+        // Maps a scene build index to a level, 0 to 10; keys cover 0 to 149. Levels past the end
+        // of forceList use its last entry.
         dict = new Dictionary<int, int>();
 
         for (int i = 0; i < 5; i++)
@@ -132,13 +136,8 @@ public class PatternMinigame : MonoBehaviour
         {
             if (forceApplied == false)
             {
-                Time.timeScale = forceList[dict[SceneManager.GetActiveScene().buildIndex]];
+                Time.timeScale = forceList[Mathf.Min(dict[SceneManager.GetActiveScene().buildIndex], forceList.Length - 1)];
                 forceApplied = true;
-            }
-            else
-            {
-                Time.timeScale = 1.0f;
-                forceApplied = false;
             }
 
             if (frogManager != null)
@@ -158,6 +157,7 @@ public class PatternMinigame : MonoBehaviour
                 foreach (GameObject monster in monsters)
                 {
                     monster.SetActive(false);
+                    hiddenMonsters.Add(monster);
                 }
             }
 
@@ -168,6 +168,12 @@ public class PatternMinigame : MonoBehaviour
         }
         if (nodeWindow.activeSelf == false)
         {
+            if (forceApplied == true)
+            {
+                Time.timeScale = 1.0f;
+                forceApplied = false;
+            }
+
             if (frogManager != null)
             {
                 frogManager.SetActive(true);
@@ -180,11 +186,11 @@ public class PatternMinigame : MonoBehaviour
 
             if (SceneManager.GetActiveScene().buildIndex != 1)
             {
-                GameObject[] monsters = GameObject.FindGameObjectsWithTag("Monster");
-                foreach (GameObject monster in monsters)
+                foreach (GameObject monster in hiddenMonsters)
                 {
                     monster.SetActive(true);
                 }
+                hiddenMonsters.Clear();
             }
 
             // Only buttons whose image sprite has one of these four names are re-enabled. The rest

@@ -1,13 +1,13 @@
 using UnityEngine;
 
 /// <summary>
-/// Moves the player a fixed step each frame: WASD when charType is 0, arrow keys when it is 1.
+/// Moves the player at a fixed speed per second: WASD when charType is 0, arrow keys when it is 1.
 /// Other values leave it still.
 /// </summary>
 public class PlayerController : MonoBehaviour
 {
-    private float movementSpeedPlayerAdv = 0.0525f;
-    private float movementSpeedPlayerNm = 0.0225f;
+    private float movementSpeedPlayerAdv = 3.15f;
+    private float movementSpeedPlayerNm = 1.35f;
 
     public PatternMinigame patternMinigame;
 
@@ -50,13 +50,12 @@ public class PlayerController : MonoBehaviour
                 animator.SetBool("isWalkingAdv", false);
             }
 
-            // Steps are per frame and not scaled by Time.deltaTime, so speed follows frame rate.
-            // At 60 fps, 0.0225 gives 1.35 units per second. Keys stack, so a diagonal step is
-            // about 1.41 times as long.
+            // Steps are scaled by Time.deltaTime: 1.35 units per second, none while timeScale is 0.
+            // Keys stack, so a diagonal step is about 1.41 times as long.
             if (charType == 0 && Input.GetKey(KeyCode.W))
             {
                 // Z is forced to 0 on every step.
-                transform.position = new Vector3(transform.position.x, transform.position.y + movementSpeedPlayerNm, 0);
+                transform.position = new Vector3(transform.position.x, transform.position.y + movementSpeedPlayerNm * Time.deltaTime, 0);
                 // Facing flags are not exclusive. W sets isFacingBack without clearing the side
                 // flags, and only S clears it.
                 animator.SetBool("isFacingBack", true);
@@ -64,7 +63,7 @@ public class PlayerController : MonoBehaviour
 
             if (charType == 0 && Input.GetKey(KeyCode.A))
             {
-                transform.position = new Vector3(transform.position.x - movementSpeedPlayerNm, transform.position.y, 0);
+                transform.position = new Vector3(transform.position.x - movementSpeedPlayerNm * Time.deltaTime, transform.position.y, 0);
                 animator.SetBool("isFacingLeft", true);
                 animator.SetBool("isFacingRight", false);
                 animator.SetBool("isFacingForward", false);
@@ -72,29 +71,29 @@ public class PlayerController : MonoBehaviour
 
             if (charType == 0 && Input.GetKey(KeyCode.S))
             {
-                transform.position = new Vector3(transform.position.x, transform.position.y - movementSpeedPlayerNm, 0);
+                transform.position = new Vector3(transform.position.x, transform.position.y - movementSpeedPlayerNm * Time.deltaTime, 0);
                 animator.SetBool("isFacingForward", true);
                 animator.SetBool("isFacingBack", false);
             }
 
             if (charType == 0 && Input.GetKey(KeyCode.D))
             {
-                transform.position = new Vector3(transform.position.x + movementSpeedPlayerNm, transform.position.y, 0);
+                transform.position = new Vector3(transform.position.x + movementSpeedPlayerNm * Time.deltaTime, transform.position.y, 0);
                 animator.SetBool("isFacingRight", true);
                 animator.SetBool("isFacingLeft", false);
                 animator.SetBool("isFacingForward", false);
             }
 
-            // Same rules with the larger step: 0.0525 at 60 fps is 3.15 units per second.
+            // Same rules with the larger speed: 3.15 units per second.
             if (charType == 1 && Input.GetKey(KeyCode.UpArrow))
             {
-                transform.position = new Vector3(transform.position.x, transform.position.y + movementSpeedPlayerAdv, 0);
+                transform.position = new Vector3(transform.position.x, transform.position.y + movementSpeedPlayerAdv * Time.deltaTime, 0);
                 animator.SetBool("isFacingBack", true);
             }
 
             if (charType == 1 && Input.GetKey(KeyCode.LeftArrow))
             {
-                transform.position = new Vector3(transform.position.x - movementSpeedPlayerAdv, transform.position.y, 0);
+                transform.position = new Vector3(transform.position.x - movementSpeedPlayerAdv * Time.deltaTime, transform.position.y, 0);
                 animator.SetBool("isFacingLeft", true);
                 animator.SetBool("isFacingRight", false);
                 animator.SetBool("isFacingForward", false);
@@ -102,14 +101,14 @@ public class PlayerController : MonoBehaviour
 
             if (charType == 1 && Input.GetKey(KeyCode.DownArrow))
             {
-                transform.position = new Vector3(transform.position.x, transform.position.y - movementSpeedPlayerAdv, 0);
+                transform.position = new Vector3(transform.position.x, transform.position.y - movementSpeedPlayerAdv * Time.deltaTime, 0);
                 animator.SetBool("isFacingForward", true);
                 animator.SetBool("isFacingBack", false);
             }
 
             if (charType == 1 && Input.GetKey(KeyCode.RightArrow))
             {
-                transform.position = new Vector3(transform.position.x + movementSpeedPlayerAdv, transform.position.y, 0);
+                transform.position = new Vector3(transform.position.x + movementSpeedPlayerAdv * Time.deltaTime, transform.position.y, 0);
                 animator.SetBool("isFacingRight", true);
                 animator.SetBool("isFacingLeft", false);
                 animator.SetBool("isFacingForward", false);

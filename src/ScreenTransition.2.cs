@@ -29,8 +29,7 @@ public partial class ScreenTransition : MonoBehaviour
 
     public void LevelTransition(string levelName)
     {
-        // Always loads build index 1.
-        StartCoroutine(LoadLevel(1));
+        StartCoroutine(LoadLevel(levelName));
     }
 
     /// <summary>
@@ -42,5 +41,13 @@ public partial class ScreenTransition : MonoBehaviour
         yield return new WaitForSeconds(transitionTime);
 
         SceneManager.LoadScene(levelIndex);
+    }
+
+    IEnumerator LoadLevel(string levelName)
+    {
+        transitionAnimator.SetTrigger("Start");
+        yield return new WaitForSeconds(transitionTime);
+
+        SceneManager.LoadScene(levelName);
     }
 }

@@ -36,6 +36,9 @@ public class Dialogue : MonoBehaviour
     // Nueva variable para el índice de elección actual
     private int currentChoiceIndex = 0;
 
+    // Corrutina que escribe la línea actual
+    private Coroutine typingCoroutine;
+
     void Awake()
     {
         // The last Dialogue to wake becomes the instance. Earlier ones only trigger a warning.
@@ -59,18 +62,20 @@ public class Dialogue : MonoBehaviour
         }
 
         // Navegar entre las elecciones con "W" (arriba) y "S" (abajo)
+        // Solo entre las opciones que se muestran (al menos una posición, aunque no haya opciones)
+        int shownChoices = Mathf.Max(1, Mathf.Min(currentStory.currentChoices.Count, choices.Length));
         if (Input.GetKeyDown(KeyCode.W))
         {
             // Navegar hacia arriba
-            currentChoiceIndex = (currentChoiceIndex - 1 + choices.Length) % choices.Length;
-            // Wraps around all UI slots. With 3 slots at index 0, W gives (0 - 1 + 3) % 3 = 2.
+            currentChoiceIndex = (currentChoiceIndex - 1 + shownChoices) % shownChoices;
+            // Wraps around the shown choices. With 2 at index 0, W gives (0 - 1 + 2) % 2 = 1.
             UpdateChoiceColors();
             EventSystem.current.SetSelectedGameObject(choices[currentChoiceIndex].gameObject);
         }
         else if (Input.GetKeyDown(KeyCode.S))
         {
             // Navegar hacia abajo
-            currentChoiceIndex = (currentChoiceIndex + 1) % choices.Length;
+            currentChoiceIndex = (currentChoiceIndex + 1) % shownChoices;
             UpdateChoiceColors();
             EventSystem.current.SetSelectedGameObject(choices[currentChoiceIndex].gameObject);
         }
@@ -113,7 +118,12 @@ public class Dialogue : MonoBehaviour
         if (currentStory.canContinue)
         {
             string nextLine = currentStory.Continue();  // Obtener la siguiente línea de la historia
-            StartCoroutine(ShowLine(nextLine)); // Mostrar la línea
+            // Una línea nueva corta la que aún se escribe
+            if (typingCoroutine != null)
+            {
+                StopCoroutine(typingCoroutine);
+            }
+            typingCoroutine = StartCoroutine(ShowLine(nextLine)); // Mostrar la línea
 
             // Choices appear at once while the line is still being typed out.
             DisplayChoices();  // Mostrar las opciones de elección
@@ -130,7 +140,7 @@ public class Dialogue : MonoBehaviour
     {
         List<Choice> currentChoices = currentStory.currentChoices;
 
-        // This only logs an error. Slots are filled in Ink's order.
+        // Logs an error, then fills the slots in Ink's order and leaves out the choices past them.
         if (currentChoices.Count > choices.Length)
         {
             Debug.LogError("More choices than UI supports");
@@ -139,6 +149,10 @@ public class Dialogue : MonoBehaviour
         int choiceIndex = 0;
         foreach (Choice choice in currentChoices)
         {
+            if (choiceIndex == choices.Length)
+            {
+                break;
+            }
             choices[choiceIndex].gameObject.SetActive(true);
             choicesText[choiceIndex].text = choice.text; // Asigna el texto de la opción correctamente
             choicesText[choiceIndex].color = unselectedChoiceColor; // Asigna el color al texto
@@ -203,6 +217,10 @@ public class Dialogue : MonoBehaviour
         // Unbinding the story's external functions on exit.
         currentStory.UnbindExternalFunction("ibpm");
         currentStory.UnbindExternalFunction("dbpm");
+        if (typingCoroutine != null)
+        {
+            StopCoroutine(typingCoroutine);
+        }
         dialogueIsPlaying = false;
         dialoguePanel.SetActive(false);
         dialogueText.text = "";
@@ -224,11 +242,11 @@ public class Dialogue : MonoBehaviour
             index++;
         }
 
-        // Inicia el primer diálogo
-        EnterDialogueMode(inkJSON);
-
         // Obtiene la referencia al BPMController
         bpmController = FindObjectOfType<BPMController>();
+
+        // Inicia el primer diálogo
+        EnterDialogueMode(inkJSON);
     }
 
     // Coroutine para mostrar las letras de una línea de texto lentamente

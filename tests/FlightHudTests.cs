@@ -89,7 +89,10 @@ public class FlightHudTests : Play
         Assert.Equal("C", Text("DialogueText"));
         Do("wait 0.1");
         Assert.Equal("Control", Text("DialogueText"));
-        Do("wait 1", "Return", "wait 1", "T", "wait 1");
+        // Enter while a line is still typed out starts the next line alone.
+        Do("Return", "wait 1");
+        Assert.Equal("Control: Tu ritmo cardíaco está subiendo.\n", Text("DialogueText"));
+        Do("T", "wait 1");
         Assert.Equal("Control: ¿Qué vas a hacer?\n", Text("DialogueText"));
         Assert.Equal(new[] { "Respirar hondo", "Acelerar la nave" }, new[] { Text("Choice0Text"), Text("Choice1Text") });
         Assert.False(Named("Choice2").activeSelf);
@@ -98,8 +101,9 @@ public class FlightHudTests : Play
 
         Do("S");
         Assert.Equal(new[] { Color.white, Color.yellow, Color.white }, Colors());
+        // W and S wrap around the two shown choices, not the three slots.
         Do("W", "wait 0.02", "W");
-        Assert.Equal(new[] { Color.white, Color.white, Color.yellow }, Colors());
+        Assert.Equal(new[] { Color.white, Color.yellow, Color.white }, Colors());
         Do("S", "wait 0.02", "S");
         Assert.Equal(new[] { Color.white, Color.yellow, Color.white }, Colors());
 
@@ -109,11 +113,22 @@ public class FlightHudTests : Play
         Do("wait 1");
         Assert.Equal("Aceleras y el corazón se te dispara.\n", Text("DialogueText"));
 
+        Do("Return", "wait 0.5");
+        Assert.StartsWith("Control: Sigue adelante", Text("DialogueText"));
         Do("Return", "wait 1");
-        Assert.Equal("Control: Sigue adelante, aún queda mucho camino.\n", Text("DialogueText"));
-        Do("Return");
         Assert.False(Named("DialoguePanel").activeSelf);
         Assert.Equal("", Text("DialogueText"));
+    }
+
+    [Fact]
+    public void ChoicesPastTheUiSlotsAreLeftOut()
+    {
+        Named("Dialogue").GetComponent<Dialogue>().Set("choices", new[] { Named("Choice0") });
+        Do("wait 0.02", "Return", "T");
+        Assert.Contains("Error: More choices than UI supports", Log);
+        Assert.DoesNotContain("IndexOutOfRangeException", Log);
+        Assert.Equal("Respirar hondo", Text("Choice0Text"));
+        Assert.Equal(Color.yellow, Named("Choice0Text").GetComponent<TMP_Text>().color);
     }
 
     [Fact]
@@ -168,8 +183,14 @@ public class FlightHudTests : Play
     }
 
     [Fact]
-    public void LevelTransitionButtonLoadsSceneOne()
+    public void LevelTransitionLoadsTheNamedScene()
     {
+        GameObject player = Named("Player");
+        Object.FindFirstObjectByType<ScreenTransition>().LevelTransition("Meteorite_Field1");
+        Do("wait 1.1");
+        Assert.Equal("Meteorite_Field1", SceneManager.GetActiveScene().name);
+        Assert.True(player == null);
+
         Do("click SkipButton", "wait 1.1");
         Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
     }

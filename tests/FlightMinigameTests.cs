@@ -97,11 +97,14 @@ public class FlightMinigameTests : Play
         Assert.Equal(40, Minigame.points);
         Assert.Equal(0.4f, Bar, 3);
 
-        // A key pressed after half a second does not put the idle cost off.
+        // Each key puts the idle cost off; a second with no key costs it.
         Thread.Sleep(500);
         Do("W");
         Thread.Sleep(600);
         Do("A");
+        Assert.Equal(40, Minigame.points);
+        Thread.Sleep(1100);
+        Do("wait 0.02");
         Assert.Equal(26, Minigame.points);
         Assert.Equal(0.26f, Bar, 3);
     }
@@ -173,5 +176,9 @@ public class FlightMinigameTests : Play
         Assert.Contains("Minijuego perdido o tiempo agotado. Puntos finales: 50", Log);
         Assert.True(Named("GameOverCanvas").activeSelf);
         Assert.Equal(0f, Time.timeScale);
+
+        // The player stands still while the game is paused.
+        Do("W x20");
+        Assert.Equal(-3f, Named("Player").transform.position.y);
     }
 }

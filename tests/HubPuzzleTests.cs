@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TMPro;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -35,7 +36,7 @@ public class HubPuzzleTests : Play
             Do("UpArrow");
             scales.Add(Time.timeScale);
         }
-        Assert.Equal(new[] { 1.0f, 1.5f, 1.0f, 1.5f }, scales);
+        Assert.Equal(new[] { 1.5f, 1.5f, 1.5f, 1.5f }, scales);
         Assert.False(Named("MeteoriteSpawner").activeSelf);
         Assert.True(monster.activeSelf);
         Assert.All(Puzzle.nodeButtons, b => Assert.False(b.interactable));
@@ -47,6 +48,34 @@ public class HubPuzzleTests : Play
         Do("click ReturnButton");
         Assert.True(Named("MeteoriteSpawner").activeSelf);
         Assert.Equal(new[] { true, true, true, true, true, false }, Puzzle.nodeButtons.Select(b => b.interactable));
+    }
+
+    private static bool laterLevels;
+
+    [Fact]
+    public void NodeWindowInALaterLevelHidesMonstersUntilItIsHidden()
+    {
+        // A level at build index 24, past the end of the time scales, with a node puzzle.
+        if (!laterLevels)
+        {
+            for (int i = 2; i <= 24; i++) SceneManager.AddToBuildList("Level" + i, () => { });
+            laterLevels = true;
+        }
+        SceneManager.LoadScene(24);
+        Do("wait 0.02");
+        PatternMinigame puzzle = new GameObject("PatternMinigame").AddComponent<PatternMinigame>();
+        puzzle.timerText = new GameObject("TimerText").AddComponent<TextMeshProUGUI>();
+        puzzle.smoke = new GameObject("Smoke");
+        puzzle.playerButton = new GameObject("RestartButton").AddComponent<Button>();
+        puzzle.nodeWindow = new GameObject("NodeWindow");
+        GameObject monster = new GameObject("Monster") { tag = "Monster" };
+        Do("wait 0.05");
+        Assert.Equal(1.2f, Time.timeScale);
+        Assert.False(monster.activeSelf);
+
+        puzzle.nodeWindow.SetActive(false);
+        Do("wait 0.02");
+        Assert.True(monster.activeSelf);
     }
 
     [Fact]

@@ -74,6 +74,7 @@ namespace UnityEngine
     public static class Mathf
     {
         public const float PI = MathF.PI;
+        public static int Min(int a, int b) => Math.Min(a, b);
         public static int Max(int a, int b) => Math.Max(a, b);
         public static float Max(float a, float b) => Math.Max(a, b);
         public static float Clamp01(float value) => Math.Clamp(value, 0f, 1f);

@@ -138,6 +138,8 @@ namespace UnityEngine
             return co;
         }
 
+        public void StopCoroutine(Coroutine routine) => routine.done = true;
+
         public void InvokeRepeating(string methodName, float time, float repeatRate)
         {
             MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
