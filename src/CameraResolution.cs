@@ -57,12 +57,12 @@ public class CameraResolution : MonoBehaviour
         // Clears the whole screen to black before culling so the bars outside the camera rect stay
         // black. The rect is restored afterwards. This is skipped in the editor.
         if (Application.isEditor) return;
-        Rect wp = Camera.main.rect;
+        Rect savedRect = Camera.main.rect;
         Rect nr = new Rect(0, 0, 1, 1);
         Camera.main.rect = nr;
         GL.Clear(true, true, Color.black);
  
-        Camera.main.rect = wp;
+        Camera.main.rect = savedRect;
     }
  
     void Start()

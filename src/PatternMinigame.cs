@@ -47,12 +47,12 @@ public class PatternMinigame : MonoBehaviour
 
     private Dictionary<int, int> shortestPathDict;
 
-    private Dictionary<int, int> dict;
+    private Dictionary<int, int> levelsByBuildIndex;
 
-    private Dictionary<int, float> dictDurations;
+    private Dictionary<int, float> durationsByBuildIndex;
 
-    private float[] forceList = { 1.5f, 1.1f, 1.75f, 1.2f };
-    private bool forceApplied = false;
+    private float[] levelTimeScales = { 1.5f, 1.1f, 1.75f, 1.2f };
+    private bool timeScaleApplied = false;
 
     // Monsters hidden while nodeWindow shows; tag searches skip inactive objects.
     private List<GameObject> hiddenMonsters = new List<GameObject>();
@@ -60,62 +60,62 @@ public class PatternMinigame : MonoBehaviour
     private void Awake()
     {
         // Maps a scene build index to a level, 0 to 10; keys cover 0 to 149. Levels past the end
-        // of forceList use its last entry.
-        dict = new Dictionary<int, int>();
+        // of levelTimeScales use its last entry.
+        levelsByBuildIndex = new Dictionary<int, int>();
 
         for (int i = 0; i < 5; i++)
-            dict[i] = 0;
+            levelsByBuildIndex[i] = 0;
         for (int i = 5; i < 14; i++)
-            dict[i] = 1;
+            levelsByBuildIndex[i] = 1;
         for (int i = 14; i < 20; i++)
-            dict[i] = 2;
+            levelsByBuildIndex[i] = 2;
         for (int i = 20; i < 24; i++)
-            dict[i] = 3;
+            levelsByBuildIndex[i] = 3;
         for (int i = 24; i < 30; i++)
-            dict[i] = 4;
+            levelsByBuildIndex[i] = 4;
         for (int i = 30; i < 45; i++)
-            dict[i] = 5;
+            levelsByBuildIndex[i] = 5;
         for (int i = 45; i < 50; i++)
-            dict[i] = 6;
+            levelsByBuildIndex[i] = 6;
         for (int i = 50; i < 61; i++)
-            dict[i] = 7;
+            levelsByBuildIndex[i] = 7;
         for (int i = 61; i < 73; i++)
-            dict[i] = 8;
+            levelsByBuildIndex[i] = 8;
         for (int i = 73; i < 91; i++)
-            dict[i] = 9;
+            levelsByBuildIndex[i] = 9;
         for (int i = 91; i < 150; i++)
-            dict[i] = 10;
+            levelsByBuildIndex[i] = 10;
 
 
         // Time limit in seconds per build index. For example, index 7 falls in 5 to 13 and gets
         // 7.5. An index of 150 or more makes the lookup throw KeyNotFoundException.
-        dictDurations = new Dictionary<int, float>();
+        durationsByBuildIndex = new Dictionary<int, float>();
 
         for (int i = 0; i < 5; i++)
-            dictDurations[i] = 5.5f;
+            durationsByBuildIndex[i] = 5.5f;
         for (int i = 5; i < 14; i++)
-            dictDurations[i] = 7.5f;
+            durationsByBuildIndex[i] = 7.5f;
         for (int i = 14; i < 20; i++)
-            dictDurations[i] = 10.5f;
+            durationsByBuildIndex[i] = 10.5f;
         for (int i = 20; i < 24; i++)
-            dictDurations[i] = 11.5f;
+            durationsByBuildIndex[i] = 11.5f;
         for (int i = 24; i < 30; i++)
-            dictDurations[i] = 13.5f;
+            durationsByBuildIndex[i] = 13.5f;
         for (int i = 30; i < 45; i++)
-            dictDurations[i] = 15.5f;
+            durationsByBuildIndex[i] = 15.5f;
         for (int i = 45; i < 50; i++)
-            dictDurations[i] = 17.5f;
+            durationsByBuildIndex[i] = 17.5f;
         for (int i = 50; i < 61; i++)
-            dictDurations[i] = 19.5f;
+            durationsByBuildIndex[i] = 19.5f;
         for (int i = 61; i < 73; i++)
-            dictDurations[i] = 20.5f;
+            durationsByBuildIndex[i] = 20.5f;
         for (int i = 73; i < 91; i++)
-            dictDurations[i] = 25.5f;
+            durationsByBuildIndex[i] = 25.5f;
         for (int i = 91; i < 150; i++)
-            dictDurations[i] = 30.5f;
+            durationsByBuildIndex[i] = 30.5f;
 
         // Read in Awake, so it uses the scene that is active when this object wakes.
-        duration = dictDurations[SceneManager.GetActiveScene().buildIndex];
+        duration = durationsByBuildIndex[SceneManager.GetActiveScene().buildIndex];
     }
 
         // Start is called before the first frame update
@@ -134,10 +134,10 @@ public class PatternMinigame : MonoBehaviour
 
         if (nodeWindow.activeSelf == true)
         {
-            if (forceApplied == false)
+            if (timeScaleApplied == false)
             {
-                Time.timeScale = forceList[Mathf.Min(dict[SceneManager.GetActiveScene().buildIndex], forceList.Length - 1)];
-                forceApplied = true;
+                Time.timeScale = levelTimeScales[Mathf.Min(levelsByBuildIndex[SceneManager.GetActiveScene().buildIndex], levelTimeScales.Length - 1)];
+                timeScaleApplied = true;
             }
 
             if (frogManager != null)
@@ -168,10 +168,10 @@ public class PatternMinigame : MonoBehaviour
         }
         if (nodeWindow.activeSelf == false)
         {
-            if (forceApplied == true)
+            if (timeScaleApplied == true)
             {
                 Time.timeScale = 1.0f;
-                forceApplied = false;
+                timeScaleApplied = false;
             }
 
             if (frogManager != null)
@@ -205,19 +205,19 @@ public class PatternMinigame : MonoBehaviour
             }
         }
 
-        // When time runs out, the timer is refilled from dictDurations whether or not a new path
-        // was made.
+        // When time runs out, the timer is refilled from durationsByBuildIndex whether or not a new
+        // path was made.
         if (duration <= 0f)
         {
             // A new path is made only when manager is unset and an object tagged "Path Manager"
             // exists.
             if (manager == null)
             {
-                GameObject path = GameObject.FindGameObjectWithTag("Path Manager");
-                if (path != null)
+                GameObject pathManager = GameObject.FindGameObjectWithTag("Path Manager");
+                if (pathManager != null)
                 {
-                    PathFinding puzzle = path.GetComponent<PathFinding>();
-                    puzzle.GenerateNewPath();
+                    PathFinding pathFinding = pathManager.GetComponent<PathFinding>();
+                    pathFinding.GenerateNewPath();
                     // Destroy takes effect after this frame, so nodeWindow still reads as present
                     // for the rest of this Update.
                     Destroy(nodeWindow);
@@ -234,7 +234,7 @@ public class PatternMinigame : MonoBehaviour
                 }
             }
 
-            duration = dictDurations[SceneManager.GetActiveScene().buildIndex];
+            duration = durationsByBuildIndex[SceneManager.GetActiveScene().buildIndex];
         }
 
         // The countdown uses scaled time and halts while the window shows.

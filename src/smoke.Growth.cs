@@ -5,14 +5,14 @@ using UnityEngine;
 /// </summary>
 public partial class smoke : MonoBehaviour
 {
-    private float shrinkspeed = .04f;
+    private float growSpeed = .04f;
     private float timer = 1.25f;
 
     void Update()
     {
         if (gameObject.active == true) {
 
-            transform.localScale = new Vector3(transform.localScale.x + shrinkspeed, transform.localScale.y + shrinkspeed, 0);
+            transform.localScale = new Vector3(transform.localScale.x + growSpeed, transform.localScale.y + growSpeed, 0);
 
             timer = timer - Time.deltaTime;
 
