@@ -17,7 +17,7 @@ public class CameraResolution : MonoBehaviour
         // 1.333, which takes the else branch: width 0.75, x 0.125.
         float targetaspect = 4.0f / 3.0f;
  
-        float windowaspect = (float)Screen.width / (float)Screen.height;
+        float windowaspect = (float)Screen.width / Screen.height;
  
         float scaleheight = windowaspect / targetaspect;
  
@@ -58,8 +58,7 @@ public class CameraResolution : MonoBehaviour
         // black. The rect is restored afterwards. This is skipped in the editor.
         if (Application.isEditor) return;
         Rect savedRect = Camera.main.rect;
-        Rect nr = new Rect(0, 0, 1, 1);
-        Camera.main.rect = nr;
+        Camera.main.rect = new Rect(0, 0, 1, 1);
         GL.Clear(true, true, Color.black);
  
         Camera.main.rect = savedRect;

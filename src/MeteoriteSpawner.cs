@@ -45,6 +45,6 @@ public class MeteoriteSpawner : MonoBehaviour
 
         Vector2 spawnPos = playerPos + randomDirection * distance;
 
-        Meteorite meteorite = Instantiate(meteoritePrefab, spawnPos, Quaternion.identity);
+        Instantiate(meteoritePrefab, spawnPos, Quaternion.identity);
     }
 }

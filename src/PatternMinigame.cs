@@ -130,7 +130,7 @@ public class PatternMinigame : MonoBehaviour
     void Update()
     {
         // Rounds up, so 7.2 seconds left shows 8 and 0.3 shows 1.
-        timerText.text = ((Mathf.CeilToInt(duration))).ToString();
+        timerText.text = Mathf.CeilToInt(duration).ToString();
 
         if (nodeWindow.activeSelf == true)
         {
