@@ -29,15 +29,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_1 = null;
 			// C# does not allow a bare comparison as a statement, so the result is assigned to a
 			// local. With both sides null, Unity's != yields false.
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			// The type arguments mirror the operator's signature: two UnityEngine.Object operands
 			// and a bool result. The ahead-of-time compiler only emits native code for generic
 			// instantiations it can see in the source, so this instantiation has to be spelled out
 			// here. The two Invoke calls that follow go through InvokerBase, one with both
 			// operands and one with none, so that each overload is referenced for this invoker.
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		/// <summary>
@@ -56,8 +56,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// conversion takes a single UnityEngine.Object. The comparison stubs use the
 			// three-argument form.
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		/// <summary>
@@ -72,10 +72,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_1 = null;
 			// Unity's == treats a destroyed object as equal to null, so this is the operator a
 			// null check on a UI component goes through. For two null locals it returns true.
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -83,10 +83,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		/// <summary>
@@ -100,8 +100,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -109,10 +109,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -120,10 +120,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -132,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -141,10 +141,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -152,10 +152,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -164,8 +164,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -173,10 +173,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -184,10 +184,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -196,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -205,10 +205,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -216,10 +216,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -228,8 +228,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -237,10 +237,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -248,10 +248,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -260,8 +260,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -269,10 +269,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -280,10 +280,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -292,8 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -301,10 +301,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -312,10 +312,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -324,8 +324,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -333,10 +333,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -344,10 +344,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -356,8 +356,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -365,10 +365,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -376,10 +376,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		/// <summary>
@@ -393,8 +393,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -402,10 +402,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -413,10 +413,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -425,8 +425,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -434,10 +434,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -457,8 +457,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -466,10 +466,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -477,10 +477,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -489,8 +489,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -498,10 +498,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -509,10 +509,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -521,8 +521,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -530,10 +530,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -541,10 +541,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -553,8 +553,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -562,10 +562,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -573,10 +573,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -585,8 +585,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -594,10 +594,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -605,10 +605,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -617,8 +617,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -626,10 +626,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -637,10 +637,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 != (val_1);
+			bool val_2 = val_0 != val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -649,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val_0 = null;
 			bool val_1 = val_0;
 			var val_3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_3).Invoke(null, val_0);
-			((InvokerBase)val_3).Invoke(null);
+			val_3.Invoke(null, val_0);
+			val_3.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -658,10 +658,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val_0 = null;
 			UnityEngine.Object val_1 = null;
-			bool val_2 = val_0 == (val_1);
+			bool val_2 = val_0 == val_1;
 			var val_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			((InvokerBase)val_4).Invoke(null, val_0, val_1);
-			((InvokerBase)val_4).Invoke(null);
+			val_4.Invoke(null, val_0, val_1);
+			val_4.Invoke(null);
 		}
 	
 	}

@@ -26,8 +26,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ambiguous and stop the whole file compiling, so qualify it first if the imports
 			// change.
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The method name carries the type it stands for, but the body only touches
@@ -46,8 +46,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// native code for it. A generic instantiation that first appears at runtime has no
 			// code behind it and cannot be built without a JIT.
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
@@ -58,8 +58,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// plain reference comparison. Both operands are null here, so the result is true.
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
@@ -72,8 +72,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the operator's signature. Changing any of them produces a different closed type that
 			// no longer matches this operator.
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
@@ -84,8 +84,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// with the target alone. Each call path is referenced for this closed type, and both
 			// results are ignored.
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
@@ -94,8 +94,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
@@ -104,8 +104,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
@@ -115,8 +115,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The leading null fills the target argument. An operator is static, so there is no
 			// instance to pass.
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
@@ -128,8 +128,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// reference equality, and the overload would no longer be referenced.
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Each type gets the same three stubs: conversion to bool, equality and inequality. These
@@ -152,8 +152,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Equality()
@@ -162,8 +162,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Inequality()
@@ -172,8 +172,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Comparisons on a WheelCollider resolve to the operators declared on UnityEngine.Object,
@@ -185,8 +185,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Equality()
@@ -195,8 +195,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Inequality()
@@ -205,8 +205,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
@@ -214,8 +214,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
@@ -224,8 +224,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
@@ -234,8 +234,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Stubs are told apart by name alone, since all of them take no parameters. Two stubs with
@@ -247,8 +247,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
@@ -257,8 +257,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
@@ -267,8 +267,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
@@ -276,8 +276,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Equality()
@@ -286,8 +286,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Inequality()
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// From here on, the types named are the game's own rather than engine types. The stub
@@ -309,8 +309,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void CameraResolution_op_Equality()
@@ -319,8 +319,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void CameraResolution_op_Inequality()
@@ -329,8 +329,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void CollisionController_op_Implicit()
@@ -338,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void CollisionController_op_Equality()
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void CollisionController_op_Inequality()
@@ -358,8 +358,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// dialog and Dialogue differ only in letter case. C# names are case-sensitive, so both
@@ -371,8 +371,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void dialog_op_Equality()
@@ -381,8 +381,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void dialog_op_Inequality()
@@ -391,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BasicInkExample_op_Implicit()
@@ -400,8 +400,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BasicInkExample_op_Equality()
@@ -410,8 +410,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BasicInkExample_op_Inequality()
@@ -420,8 +420,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void QuitGameOnKeypress_op_Implicit()
@@ -429,8 +429,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void QuitGameOnKeypress_op_Equality()
@@ -439,8 +439,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void QuitGameOnKeypress_op_Inequality()
@@ -449,8 +449,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void backgroundscroll_op_Implicit()
@@ -458,8 +458,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void backgroundscroll_op_Equality()
@@ -468,8 +468,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void backgroundscroll_op_Inequality()
@@ -478,8 +478,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BPMController_op_Implicit()
@@ -487,8 +487,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BPMController_op_Equality()
@@ -497,8 +497,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void BPMController_op_Inequality()
@@ -507,8 +507,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Choque_op_Implicit()
@@ -516,8 +516,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Choque_op_Equality()
@@ -526,8 +526,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Choque_op_Inequality()
@@ -536,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Dialogue_op_Implicit()
@@ -545,8 +545,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Dialogue_op_Equality()
@@ -555,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Dialogue_op_Inequality()
@@ -565,8 +565,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DistanceCounter_op_Implicit()
@@ -574,8 +574,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DistanceCounter_op_Equality()
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void DistanceCounter_op_Inequality()
@@ -594,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InputManager_op_Implicit()
@@ -603,8 +603,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InputManager_op_Equality()
@@ -613,8 +613,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left == right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void InputManager_op_Inequality()
@@ -623,8 +623,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			_ = (left != right);
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)left, (object)right);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void MeteoriteSpawner_op_Implicit()
@@ -632,8 +632,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = default(UnityEngine.Object);
 			_ = (bool)obj;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			((InvokerBase)(object)invoker).Invoke((object)null, (object)obj);
-			((InvokerBase)(object)invoker).Invoke((object)null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 	}
 }
